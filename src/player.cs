@@ -14,10 +14,10 @@ public class player : MonoBehaviour {
         if (Input.GetKey(KeyCode.RightShift) || Input.GetKey(KeyCode.LeftShift)) {
             if (Input.GetKey("left")) {
                 // Left takes precedence; holding both arrows turns left 2 degrees per frame.
-                this.transform.Rotate((new Vector3(0f, 1f, 0f) * 2f));
+                this.transform.Rotate((new Vector3(0f, 1f, 0f) * -2f));
             } else {
                 if (Input.GetKey("right")) {
-                    this.transform.Rotate((new Vector3(0f, 1f, 0f) * -2f));
+                    this.transform.Rotate((new Vector3(0f, 1f, 0f) * 2f));
                 }
             }
         } else {
