@@ -1,8 +1,5 @@
-using System;
 using UnityEngine;
-[Serializable]
 public class player : MonoBehaviour {
-    public player() {}
     public virtual void Start() {}
     public virtual void Update() {
         // Sideways input is scaled to a tenth, so full strafe moves 0.1 units per frame against 1
