@@ -12,8 +12,8 @@ public static class Input {
         return GetKey(key.ToString());
     }
     public static float GetAxis(string axis) {
-        bool h = (axis == "Horizontal");
-        return ((GetKey(h ? "right" : "up") ? 1f : 0f) - (GetKey(h ? "left" : "down") ? 1f : 0f));
+        bool h = axis == "Horizontal";
+        return (GetKey(h ? "right" : "up") ? 1f : 0f) - (GetKey(h ? "left" : "down") ? 1f : 0f);
     }
 }
 public class Transform {
